@@ -6,6 +6,7 @@ using UMLight_Admin.GraphicInterface.Menu;
 using UMLight_Admin.Kernel;
 using UMLight_Admin.Kernel.ProjectClasses;
 using UMLight_Admin.Kernel.UML;
+using UML = UMLight_Admin.Kernel.UML;
 
 namespace UMLight_Admin.Controller
 {

@@ -26,7 +26,7 @@ namespace UMLight_Admin.CustomFontFamily
             Dictionary<string, FontFamily> tmp = new Dictionary<string, FontFamily>();
             // Relative path, so it resolves against the working directory; a missing folder makes
             // GetFiles throw.
-            string[] files = Directory.GetFiles(@"font-family\", "*.ttf");
+            string[] files = Directory.GetFiles("font-family/", "*.ttf");
             foreach (string ttf in files)
             {
                 PrivateFontCollection pfc = new PrivateFontCollection();
