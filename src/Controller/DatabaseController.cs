@@ -67,7 +67,7 @@ namespace UMLight_Admin.Controller
                         break;
                     case "inputDatabaseServer":
                         _sgbdr = control as SelectInput;
-                        control.TextChanged += _eventSelectSGBDR;
+                        _sgbdr.SelectedIndexChanged += _eventSelectSGBDR;
                         break;
                     case "btnDatabaseConnect":
                         control.Click += _eventConnect;

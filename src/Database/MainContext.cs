@@ -1,4 +1,6 @@
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Storage;
 using System.Collections.Generic;
 using UMLight_Admin.Kernel;
 using UMLight_Admin.Kernel.ProjectClasses;
@@ -65,7 +67,8 @@ namespace UMLight_Admin.Database
 
         /// <summary>
         /// Removes every known table. Cosmos stores each one as a container, while the SQL
-        /// providers use DROP TABLE IF EXISTS so missing tables are skipped.
+        /// providers use DROP TABLE IF EXISTS so missing tables are skipped; the name is delimited
+        /// as the provider writes it, since PostgreSQL folds an undelimited name to lower case.
         /// </summary>
         public void dropDatabase()
         {
@@ -82,7 +85,7 @@ namespace UMLight_Admin.Database
             {
                 foreach (string tableName in _tables)
                 {
-                    Database.ExecuteSqlRaw("DROP TABLE IF EXISTS " + tableName);
+                    Database.ExecuteSqlRaw("DROP TABLE IF EXISTS " + this.GetService<ISqlGenerationHelper>().DelimitIdentifier(tableName));
                 }
             }
         }
