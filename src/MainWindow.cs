@@ -363,7 +363,7 @@ namespace UMLight_Admin
             this.prgphFixturesAdminEmailMsg.Name = "prgphFixturesAdminEmailMsg";
             this.prgphFixturesAdminEmailMsg.Size = new System.Drawing.Size(129, 18);
             this.prgphFixturesAdminEmailMsg.TabIndex = 0;
-            this.prgphFixturesAdminEmailMsg.Text = "admin@demo.example";
+            this.prgphFixturesAdminEmailMsg.Text = "admin@fixtures.example";
             // 
             // prgphFixturesTataPwdMsg
             // 
@@ -385,7 +385,7 @@ namespace UMLight_Admin
             this.prgphFixturesTataEmailMsg.Name = "prgphFixturesTataEmailMsg";
             this.prgphFixturesTataEmailMsg.Size = new System.Drawing.Size(112, 18);
             this.prgphFixturesTataEmailMsg.TabIndex = 0;
-            this.prgphFixturesTataEmailMsg.Text = "tata@demo.example";
+            this.prgphFixturesTataEmailMsg.Text = "tata@fixtures.example";
             // 
             // prgphFixturesTataPwdTitle
             // 
@@ -451,7 +451,7 @@ namespace UMLight_Admin
             this.prgphFixturesTotoEmailMsg.Name = "prgphFixturesTotoEmailMsg";
             this.prgphFixturesTotoEmailMsg.Size = new System.Drawing.Size(112, 18);
             this.prgphFixturesTotoEmailMsg.TabIndex = 0;
-            this.prgphFixturesTotoEmailMsg.Text = "toto@demo.example";
+            this.prgphFixturesTotoEmailMsg.Text = "toto@fixtures.example";
             // 
             // prgphFixturesTotoPwdTitle
             // 

@@ -312,10 +312,8 @@ namespace UMLight_Admin.Controller
 
             UML.Class expertise = new UML.Class("Expertise", leasing, 415, 170, false);
             dc.Add(expertise);
-            // These two attributes are never passed to dc.Add, so they are saved only if the
-            // context reaches them through Expertise.
-            UML.Attribute expertise_id = new UML.Attribute(expertise); expertise_id.Name = "id"; expertise_id.Scope = "Privé";
-            UML.Attribute expertise_date = new UML.Attribute(expertise); expertise_date.Name = "date"; expertise_date.Scope = "Privé";
+            UML.Attribute expertise_id = new UML.Attribute(expertise); expertise_id.Name = "id"; expertise_id.Scope = "Privé"; dc.Add(expertise_id);
+            UML.Attribute expertise_date = new UML.Attribute(expertise); expertise_date.Name = "date"; expertise_date.Scope = "Privé"; dc.Add(expertise_date);
 
             UML.Class vehicule = new UML.Class("Vehicule", leasing, 630, 170, false);
             dc.Add(vehicule);
