@@ -51,6 +51,21 @@ namespace Admin.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(Find(name), new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Fills the users page and clicks "Créer".
+        /// </summary>
+        public static void CreateUser(string firstname, string lastname, string email, string pwd, string confirm, string salary, string rank = "member")
+        {
+            Type("inputUsersFirstname", firstname);
+            Type("inputUsersLastname", lastname);
+            Type("inputUsersEmail", email);
+            Type("inputUsersPwd", pwd);
+            Type("inputUsersPwdConfirm", confirm);
+            Type("inputUsersSalary", salary);
+            Type("inputUsersRank", rank);
+            Click("btnUsersCreate");
+        }
+
         public static string Port(string provider) => provider == "MySQL" ? "3306" : "5432";
 
         public static void Connect(string provider, string password = "umlight")

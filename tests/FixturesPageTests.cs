@@ -66,14 +66,7 @@ namespace Admin.Tests
         {
             App.Rebuild("MySQL");
             App.Click("menuButtonUser");
-            App.Type("inputUsersFirstname", "Admin");
-            App.Type("inputUsersLastname", "ADMIN");
-            App.Type("inputUsersEmail", "admin@fixtures.example");
-            App.Type("inputUsersPwd", "another");
-            App.Type("inputUsersPwdConfirm", "another");
-            App.Type("inputUsersSalary", "60");
-            App.Type("inputUsersRank", "admin");
-            App.Click("btnUsersCreate");
+            App.CreateUser("Admin", "ADMIN", "admin@fixtures.example", "another", "another", "60", "admin");
 
             App.Click("menuButtonFixtures");
 

@@ -10,18 +10,6 @@ namespace Admin.Tests
     {
         private static readonly string[] _labels = { "prgphUsersFirstname", "prgphUsersLastname", "prgphUsersEmail", "prgphUsersPwd", "prgphUsersPwdConfirm", "prgphUsersSalary", "prgphUsersRank" };
 
-        private static void Create(string firstname, string lastname, string email, string pwd, string confirm, string salary, string rank = "member")
-        {
-            App.Type("inputUsersFirstname", firstname);
-            App.Type("inputUsersLastname", lastname);
-            App.Type("inputUsersEmail", email);
-            App.Type("inputUsersPwd", pwd);
-            App.Type("inputUsersPwdConfirm", confirm);
-            App.Type("inputUsersSalary", salary);
-            App.Type("inputUsersRank", rank);
-            App.Click("btnUsersCreate");
-        }
-
         private static string[] RedLabels() => _labels.Where(l => App.Find(l).ForeColor == Color.Red).ToArray();
 
         [Theory]
@@ -32,7 +20,7 @@ namespace Admin.Tests
             App.Rebuild(provider);
             App.Click("menuButtonUser");
 
-            Create("Ada", "Lovelace", "ada@example.org", "S3cret!", "S3cret!", "420", "admin");
+            App.CreateUser("Ada", "Lovelace", "ada@example.org", "S3cret!", "S3cret!", "420", "admin");
 
             Assert.True(App.Shown("prgphUsersSuccessMsg"));
             Assert.Equal("l'utilisateur ada@example.org a été créé", App.Text("prgphUsersSuccessMsg"));
@@ -46,21 +34,21 @@ namespace Admin.Tests
         {
             App.Rebuild("MySQL");
             App.Click("menuButtonUser");
-            Create("Ada", "Lovelace", "ada@example.org", "S3cret!", "S3cret!", "420");
+            App.CreateUser("Ada", "Lovelace", "ada@example.org", "S3cret!", "S3cret!", "420");
             int users = MainContext.Context.Users.Count();
 
-            Create("", "Hopper", "grace@example.org", "pwd", "pwd", "100");
+            App.CreateUser("", "Hopper", "grace@example.org", "pwd", "pwd", "100");
             Assert.Equal(new[] { "prgphUsersFirstname" }, RedLabels());
-            Create("Grace", "Hopper", "grace@example.org", "pwd", "pwd", "12a");
+            App.CreateUser("Grace", "Hopper", "grace@example.org", "pwd", "pwd", "12a");
             Assert.Equal(new[] { "prgphUsersSalary" }, RedLabels());
-            Create("Grace", "Hopper", "grace@example.org", "pwd", "other", "100");
+            App.CreateUser("Grace", "Hopper", "grace@example.org", "pwd", "other", "100");
             Assert.Equal(new[] { "prgphUsersPwdConfirm" }, RedLabels());
-            Create("Grace", "Hopper", "ada@example.org", "pwd", "pwd", "100");
+            App.CreateUser("Grace", "Hopper", "ada@example.org", "pwd", "pwd", "100");
             Assert.Equal(new[] { "prgphUsersEmail" }, RedLabels());
             Assert.False(App.Shown("prgphUsersSuccessMsg"));
             Assert.Equal(users, MainContext.Context.Users.Count());
 
-            Create("Grace", "Hopper", "grace@example.org", "pwd", "pwd", "100");
+            App.CreateUser("Grace", "Hopper", "grace@example.org", "pwd", "pwd", "100");
             Assert.Empty(RedLabels());
             Assert.Equal(users + 1, MainContext.Context.Users.Count());
         }

@@ -40,13 +40,13 @@ namespace UMLight_Admin.CustomFontFamily
 
 
             //Les contrôles de cette liste utiliseront la police choisie à la place de celle par défaut
-            Widgets.Add("UMLight.GraphicInterface.Menu.MenuButton", "Montserrat");
-            Widgets.Add("UMLight.GraphicInterface.Button.ClassicButton", "Inter");
-            Widgets.Add("UMLight.GraphicInterface.Text.Paragraph", "Inter");
-            Widgets.Add("UMLight.GraphicInterface.Text.SearchInput", "Inter");
-            Widgets.Add("UMLight.GraphicInterface.Text.TextInput", "Inter");
-            Widgets.Add("UMLight.GraphicInterface.Text.TitleMenu", "Montserrat");
-            Widgets.Add("UMLight.GraphicInterface.Menu.Popup", "Montserrat");
+            Widgets.Add("UMLight_Admin.GraphicInterface.Button.MenuButton", "Montserrat");
+            Widgets.Add("UMLight_Admin.GraphicInterface.Button.ClassicButton", "Inter");
+            Widgets.Add("UMLight_Admin.GraphicInterface.Text.Paragraph", "Inter");
+            Widgets.Add("UMLight_Admin.GraphicInterface.Text.SearchInput", "Inter");
+            Widgets.Add("UMLight_Admin.GraphicInterface.Text.TextInput", "Inter");
+            Widgets.Add("UMLight_Admin.GraphicInterface.Text.TitleMenu", "Montserrat");
+            Widgets.Add("UMLight_Admin.GraphicInterface.Menu.Popup", "Montserrat");
         }
 
         public static FontFamily getFont(string fontName)
