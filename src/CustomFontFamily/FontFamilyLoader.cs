@@ -46,7 +46,7 @@ namespace UMLight_Admin.CustomFontFamily
             Widgets.Add("UMLight_Admin.GraphicInterface.Text.SearchInput", "Inter");
             Widgets.Add("UMLight_Admin.GraphicInterface.Text.TextInput", "Inter");
             Widgets.Add("UMLight_Admin.GraphicInterface.Text.TitleMenu", "Montserrat");
-            Widgets.Add("UMLight_Admin.GraphicInterface.Menu.Popup", "Montserrat");
+            Widgets.Add("UMLight.GraphicInterface.Menu.Popup", "Montserrat");
         }
 
         public static FontFamily getFont(string fontName)
