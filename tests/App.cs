@@ -66,14 +66,12 @@ namespace Admin.Tests
             Click("btnUsersCreate");
         }
 
-        public static string Port(string provider) => provider == "MySQL" ? "3306" : "5432";
-
         public static void Connect(string provider, string password = "umlight")
         {
             Click("menuButtonDatabase");
             Type("inputDatabaseServer", provider);
             Type("inputDatabaseHost", "localhost");
-            Type("inputDatabasePort", Port(provider));
+            Type("inputDatabasePort", provider == "MySQL" ? "3306" : "5432");
             Type("inputDatabaseUser", "umlight");
             Type("inputDatabasePwd", password);
             Type("inputDatabaseDatabase", "umlight");

@@ -8,8 +8,6 @@ namespace Admin.Tests
         [Fact]
         public void StartsOnTheDatabasePageWithTheOtherPagesLocked()
         {
-            var window = App.Window;
-
             Assert.True(App.Shown("menuDatabase"));
             Assert.True(App.Find<MenuButton>("menuButtonDatabase").isSelected());
             Assert.Equal("Non connecté", App.Text("prgphDatabaseConnectedMsg"));
