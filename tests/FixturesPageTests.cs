@@ -62,6 +62,21 @@ namespace Admin.Tests
         }
 
         [Fact]
+        public void RemovingAProjectAdminRemovesTheirAccountAndProjects()
+        {
+            App.Rebuild("MySQL");
+            App.Click("menuButtonFixtures");
+            App.Click("btnFixturesGenerate");
+            MainContext.refreshConnection();
+
+            User.getByEmail("tata@fixtures.example").remove();
+
+            MainContext context = MainContext.Context;
+            Assert.False(User.ifExist("tata@fixtures.example"));
+            Assert.Equal(new[] { "Concessionnaire", "Hôpital" }, context.Projects.Select(p => p.Name).OrderBy(n => n).ToArray());
+        }
+
+        [Fact]
         public void SaysAnInstanceExistsForAnAccountWithAnotherPassword()
         {
             App.Rebuild("MySQL");

@@ -1,3 +1,6 @@
+using System.Drawing;
+using System.IO;
+using UMLight_Admin.CustomFontFamily;
 using UMLight_Admin.GraphicInterface.Button;
 using Xunit;
 
@@ -19,6 +22,35 @@ namespace Admin.Tests
             Assert.True(App.Shown("menuDatabase"));
             Assert.False(App.Shown("menuUsers"));
             Assert.False(App.Shown("menuFixtures"));
+        }
+
+        [Fact]
+        public void LoadsTheRegularAndBoldFilesOfAFamilyAsOneFamily()
+        {
+            string[] files = { "DejaVuSans.ttf", "DejaVuSans-Bold.ttf" };
+            foreach (string file in files)
+            {
+                File.Copy("/usr/share/fonts/truetype/dejavu/" + file, "font-family/" + file, true);
+            }
+            // The window loads once when it is built; its widget table is filled again by Load.
+            var window = App.Window;
+            FontFamilyLoader.Widgets.Clear();
+            try
+            {
+                FontFamilyLoader.Load(window);
+            }
+            finally
+            {
+                foreach (string file in files)
+                {
+                    File.Delete("font-family/" + file);
+                }
+            }
+
+            FontFamily family = FontFamilyLoader.getFont("DejaVu Sans");
+            Assert.Equal("DejaVu Sans", family.Name);
+            Assert.True(family.IsStyleAvailable(FontStyle.Regular) && family.IsStyleAvailable(FontStyle.Bold));
+            Assert.Equal("Inter", FontFamilyLoader.Widgets["UMLight_Admin.GraphicInterface.Text.Paragraph"]);
         }
     }
 }

@@ -1,8 +1,9 @@
 #!/usr/bin/env bash
-# Installs what the program and its tests need (Mono, Xvfb, MariaDB, PostgreSQL), starts both
-# servers, and gives each a database "umlight" owned by the user "umlight" (password "umlight").
+# Installs what the program and its tests need (Mono, Xvfb, MariaDB, PostgreSQL, and a font family
+# with regular and bold files for the font loader's test), starts both servers, and gives each a
+# database "umlight" owned by the user "umlight" (password "umlight").
 set -euo pipefail
-packages="mono-complete xvfb xauth mariadb-server postgresql"
+packages="mono-complete xvfb xauth mariadb-server postgresql fonts-dejavu-core"
 if ! dpkg -s $packages >/dev/null 2>&1; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y $packages

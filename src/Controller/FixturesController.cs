@@ -456,7 +456,7 @@ namespace UMLight_Admin.Controller
             }
 
             // The three builders run in this fixed order. An exception stops the remaining
-            // builders, and the user codes are still displayed.
+            // builders, and the accounts the database holds are then displayed.
             try
             {
                 _buildConcessionnaire(admin_user, toto_user, tata_user);
@@ -468,10 +468,11 @@ namespace UMLight_Admin.Controller
                 // Resets the context so entities left over from the failed build are not saved by
                 // a later click.
                 MainContext.refreshConnection();
+                place();
+                return;
             }
 
-            // Shows the account codes only. A failure while building the projects is not reflected
-            // on screen.
+            // Shows the account codes only.
             display(admin, toto, tata);
         }
     }

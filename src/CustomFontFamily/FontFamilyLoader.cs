@@ -27,13 +27,16 @@ namespace UMLight_Admin.CustomFontFamily
             // Relative path, so it resolves against the working directory; a missing folder makes
             // GetFiles throw.
             string[] files = Directory.GetFiles("font-family/", "*.ttf");
+            // One collection for all files, so the regular and bold files of a family make one
+            // family with both styles; a name listed twice is kept once.
+            PrivateFontCollection pfc = new PrivateFontCollection();
             foreach (string ttf in files)
             {
-                PrivateFontCollection pfc = new PrivateFontCollection();
                 pfc.AddFontFile(ttf);
-                // Two files whose first family has the same name make Add throw, and Load then
-                // stops before the widget table is filled.
-                tmp.Add(pfc.Families[0].Name, pfc.Families[0]);
+            }
+            foreach (FontFamily family in pfc.Families)
+            {
+                tmp[family.Name] = family;
             }
 
             _fontFamilies = tmp;

@@ -108,12 +108,12 @@ namespace UMLight_Admin.Kernel
         public void remove()
         {
             List<Guid> admin_projects = new List<Guid>();
-            var c = new MainContext();
+            using var c = new MainContext();
             foreach (var up in c.UserProjectRanks.Where(upr => upr.User.Guid == this.Guid))
             {
                 if (up.Rank == "admin")
                 {
-                    admin_projects.Add(up.Project.Guid);
+                    admin_projects.Add(up.ProjectId);
                 }
                 c.Remove(up);
             }

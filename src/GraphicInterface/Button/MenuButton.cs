@@ -35,7 +35,8 @@ namespace UMLight_Admin.GraphicInterface.Button
         }
 
         /// <summary>
-        /// The font is rebuilt in bold, because Font cannot be edited in place.
+        /// The font is rebuilt in bold, because Font cannot be edited in place; the replaced one is
+        /// disposed.
         /// </summary>
         public void hover()
         {
@@ -43,7 +44,9 @@ namespace UMLight_Admin.GraphicInterface.Button
             {
                 BackColor = ColorTranslator.FromHtml("#ef4e4e");
                 ForeColor = ColorTranslator.FromHtml("#f6f2f2");
+                Font old = Font;
                 Font = new Font(FontFamilyLoader.getFont(_fontFamily), _fontSize, FontStyle.Bold);
+                old.Dispose();
                 Cursor = Cursors.Hand;
             }
         }
@@ -54,7 +57,9 @@ namespace UMLight_Admin.GraphicInterface.Button
             {
                 BackColor = ColorTranslator.FromHtml("#dab4b4");
                 ForeColor = ColorTranslator.FromHtml("#4f2d2d");
+                Font old = Font;
                 Font = new Font(FontFamilyLoader.getFont(_fontFamily), _fontSize, FontStyle.Regular);
+                old.Dispose();
                 Cursor = Cursors.Arrow;
             }
         }

@@ -60,7 +60,7 @@ namespace UMLight_Admin.GraphicInterface.Menu
 
         /// <summary>
         /// Every button is enabled before the named one is selected, because select() does nothing
-        /// on a disabled button.
+        /// on a disabled button; the others are unselected.
         /// </summary>
         public static void enableAll(string select = null)
         {
@@ -70,6 +70,10 @@ namespace UMLight_Admin.GraphicInterface.Menu
                 if (kvp.Key.Name == select)
                 {
                     kvp.Key.select();
+                }
+                else
+                {
+                    kvp.Key.unselect();
                 }
             }
         }

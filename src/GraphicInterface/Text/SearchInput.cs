@@ -13,7 +13,8 @@ namespace UMLight_Admin.GraphicInterface.Text
         
         public SearchInput()
         {
-            _back = Image.FromFile("images/SearchBar.png");
+            // Read into memory, so the file is not held open for the life of the image.
+            _back = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes("images/SearchBar.png")));
         }
     }
 }

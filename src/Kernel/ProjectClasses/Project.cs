@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Microsoft.EntityFrameworkCore;
 using UMLight_Admin.Kernel.UML;
 using UMLight_Admin.Database;
 
@@ -117,11 +118,14 @@ namespace UMLight_Admin.Kernel.ProjectClasses
 
         /// <summary>
         /// Rank rows go into the removal set before the project itself; SaveChanges then commits
-        /// both in one call.
+        /// both in one call. The classes are loaded first, with their attributes, methods and sides,
+        /// so that ClientCascade removes them with the project.
         /// </summary>
         public void remove()
         {
             MainContext context = MainContext.Context;
+            context.Classes.AsTracking().Where(c => c.Project.Guid == this.Guid).Include(c => c.Attributes).Include(c => c.Methods)
+                .Include(c => c.Sides).ThenInclude(s => s.Relationship).Load();
             foreach (UserProjectRank uprk in context.UserProjectRanks.Where(uprk => uprk.Project.Guid == this.Guid))
             {
                 context.Remove(uprk);

@@ -57,7 +57,7 @@ namespace UMLight_Admin.Kernel.UML
         /// </summary>
         public static Attribute getByGuid(Guid guid)
         {
-            MainContext context = new MainContext();
+            using MainContext context = new MainContext();
             Attribute attribute = context.Attributes.Single(a => a.Guid == guid);
             context.Dispose();
             return attribute;

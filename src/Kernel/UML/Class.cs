@@ -80,7 +80,7 @@ namespace UMLight_Admin.Kernel.UML
         /// </summary>
         public static Class getByGuid(Guid guid)
         {
-            MainContext context = new MainContext();
+            using MainContext context = new MainContext();
             Class found = context.Classes.Single(c => c.Guid == guid);
             context.Dispose();
             return found;

@@ -52,7 +52,7 @@ namespace UMLight_Admin.Kernel.UML
         /// </summary>
         public static Method getByGuid(Guid guid)
         {
-            MainContext context = new MainContext();
+            using MainContext context = new MainContext();
             Method method = context.Methods.Single(m => m.Guid == guid);
             context.Dispose();
             return method;

@@ -63,7 +63,7 @@ namespace UMLight_Admin.Kernel.UML
 
         public static Relationship getByGuid(Guid guid)
         {
-            MainContext context = new MainContext();
+            using MainContext context = new MainContext();
             Relationship relationship = context.Relationships.Single(r => r.Guid == guid);
             context.Dispose();
             return relationship;

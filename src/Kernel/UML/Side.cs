@@ -71,7 +71,7 @@ namespace UMLight_Admin.Kernel.UML
         /// </summary>
         public static Side get(Guid classGuid,Guid relationshipGuid)
         {
-            MainContext context = new MainContext();
+            using MainContext context = new MainContext();
             Side side= context.Sides.Single(s => s.Class.Guid == classGuid && s.Relationship.Guid == relationshipGuid);
             context.Dispose();
             return side;
