@@ -27,13 +27,13 @@ namespace Admin.Tests
         [Fact]
         public void LoadsTheRegularAndBoldFilesOfAFamilyAsOneFamily()
         {
+            // The window loads once when it is built; its widget table is filled again by Load.
+            var window = App.Window;
             string[] files = { "DejaVuSans.ttf", "DejaVuSans-Bold.ttf" };
             foreach (string file in files)
             {
                 File.Copy("/usr/share/fonts/truetype/dejavu/" + file, "font-family/" + file, true);
             }
-            // The window loads once when it is built; its widget table is filled again by Load.
-            var window = App.Window;
             FontFamilyLoader.Widgets.Clear();
             try
             {
