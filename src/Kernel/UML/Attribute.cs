@@ -59,7 +59,6 @@ namespace UMLight_Admin.Kernel.UML
         {
             using MainContext context = new MainContext();
             Attribute attribute = context.Attributes.Single(a => a.Guid == guid);
-            context.Dispose();
             return attribute;
         }
 

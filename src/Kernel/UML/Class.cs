@@ -82,7 +82,6 @@ namespace UMLight_Admin.Kernel.UML
         {
             using MainContext context = new MainContext();
             Class found = context.Classes.Single(c => c.Guid == guid);
-            context.Dispose();
             return found;
 
         }

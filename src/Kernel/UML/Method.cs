@@ -54,7 +54,6 @@ namespace UMLight_Admin.Kernel.UML
         {
             using MainContext context = new MainContext();
             Method method = context.Methods.Single(m => m.Guid == guid);
-            context.Dispose();
             return method;
         }
     }

@@ -65,7 +65,6 @@ namespace UMLight_Admin.Kernel.UML
         {
             using MainContext context = new MainContext();
             Relationship relationship = context.Relationships.Single(r => r.Guid == guid);
-            context.Dispose();
             return relationship;
 
         }

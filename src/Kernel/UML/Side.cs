@@ -73,7 +73,6 @@ namespace UMLight_Admin.Kernel.UML
         {
             using MainContext context = new MainContext();
             Side side= context.Sides.Single(s => s.Class.Guid == classGuid && s.Relationship.Guid == relationshipGuid);
-            context.Dispose();
             return side;
         }
 
