@@ -254,31 +254,31 @@ namespace UMLight_Admin.Controller
             {
                 if (values[0] == "" && firstnameProgph != null)
                 {
-                    firstnameProgph.ForeColor = Color.Red; ;
+                    firstnameProgph.ForeColor = Color.Red;
                 }
                 if (values[1] == "" && lastnameProgph != null)
                 {
-                    lastnameProgph.ForeColor = Color.Red; ;
+                    lastnameProgph.ForeColor = Color.Red;
                 }
                 if (values[2] == "" && emailProgph != null)
                 {
-                    emailProgph.ForeColor = Color.Red; ; ;
+                    emailProgph.ForeColor = Color.Red;
                 }
                 if (values[3] == "" && pwdProgph != null)
                 {
-                    pwdProgph.ForeColor = Color.Red; ; ;
+                    pwdProgph.ForeColor = Color.Red;
                 }
                 if (values[4] == "" && pwdConfProgph != null)
                 {
-                    pwdConfProgph.ForeColor = Color.Red; ;
+                    pwdConfProgph.ForeColor = Color.Red;
                 }
                 if (values[5] == "" && salaryProgph != null)
                 {
-                    salaryProgph.ForeColor = Color.Red; ;
+                    salaryProgph.ForeColor = Color.Red;
                 }
                 if (values[6] == "" && rankProgph != null)
                 {
-                    rankProgph.ForeColor = Color.Red; ;
+                    rankProgph.ForeColor = Color.Red;
                 }
             }
         }
