@@ -125,7 +125,7 @@ namespace UMLight_Admin.Kernel.ProjectClasses
         {
             MainContext context = MainContext.Context;
             context.Classes.AsTracking().Where(c => c.Project.Guid == this.Guid).Include(c => c.Attributes).Include(c => c.Methods)
-                .Include(c => c.Sides).ThenInclude(s => s.Relationship).Load();
+                .Include(c => c.Sides).Load();
             foreach (UserProjectRank uprk in context.UserProjectRanks.Where(uprk => uprk.Project.Guid == this.Guid))
             {
                 context.Remove(uprk);
